@@ -1,0 +1,15 @@
+// Plays Unity's part: builds a level's ambiance and starts it.
+using System;
+using System.Reflection;
+using UnityEngine;
+
+GameManager.me.inlevel = int.Parse (args [0]);
+Material[] sky = { new Material (), new Material (), new Material () };
+ambiance a = new ambiance {
+	sky = sky,
+	colfog = new Color[] { new Color { r = 1 }, new Color { r = 2 } },
+	light = new Light (),
+	random = args.Length > 1
+};
+typeof (ambiance).GetMethod ("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (a, null);
+Console.WriteLine ($"sky {Array.IndexOf (sky, RenderSettings.skybox)}, fog {RenderSettings.fogColor.r}, light {a.light.color.r}");

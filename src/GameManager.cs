@@ -1,0 +1,4 @@
+public class GameManager {
+	public static GameManager me = new GameManager ();
+	public int inlevel;
+}
