@@ -1,4 +1,4 @@
-// Plays Unity's part: builds a level's ambiance and starts it.
+// Plays Unity's part: starts a level's ambiance.
 using System;
 using System.Reflection;
 using UnityEngine;
@@ -7,7 +7,8 @@ GameManager.me.inlevel = int.Parse (args [0]);
 Material[] sky = { new Material (), new Material (), new Material () };
 ambiance a = new ambiance {
 	sky = sky,
-	colfog = new Color[] { new Color { r = 1 }, new Color { r = 2 } },
+	colfog = [new Color { r = 1 }, new Color { r = 2 }],
+	collight = [new Color { r = 3 }],
 	light = new Light (),
 	random = args.Length > 1
 };

@@ -23,7 +23,7 @@ public class ambiance : MonoBehaviour {
 			// throws.
 			RenderSettings.skybox = sky [GameManager.me.inlevel % sky.Length];
 			C = colfog [GameManager.me.inlevel % colfog.Length];
-			light.color = colfog [GameManager.me.inlevel % colfog.Length];
+			light.color = collight [GameManager.me.inlevel % collight.Length];
 		}
 		RenderSettings.fogColor = C;
 	}
